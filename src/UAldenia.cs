@@ -1,0 +1,14 @@
+public class UAldenia : USingletonMono<UAldenia>
+{
+	public int NeverReadMailNum;
+
+	public void giveUserReward(string data)
+	{
+		UInnerDataManager.PakcageData += data + ";";
+	}
+
+	public void GetNeverReadMailNum()
+	{
+		NeverReadMailNum = SDK.NeverReadMailNum;
+	}
+}

@@ -1,0 +1,6 @@
+public static class UInnerDataManager
+{
+	public static int MaxLevel;
+	public static int CurrentLevel;
+	public static string PakcageData;
+}

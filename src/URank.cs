@@ -1,0 +1,4 @@
+public static class URank
+{
+	public static int highestDistance;
+}
