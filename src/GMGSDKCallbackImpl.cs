@@ -26,7 +26,7 @@ internal class GMGSDKCallbackImpl : SDKCallback
 
 	public string GetUserData()
 	{
-		return UInnerDataManager.PakcageData;
+		return UInnerDataManager.PackageData;
 	}
 
 	public void JumpPage(string data)

@@ -4,7 +4,7 @@ public class UAldenia : USingletonMono<UAldenia>
 
 	public void giveUserReward(string data)
 	{
-		UInnerDataManager.PakcageData += data + ";";
+		UInnerDataManager.PackageData += data + ";";
 	}
 
 	public void GetNeverReadMailNum()

@@ -2,5 +2,5 @@ public static class UInnerDataManager
 {
 	public static int MaxLevel;
 	public static int CurrentLevel;
-	public static string PakcageData;
+	public static string PackageData;
 }
